@@ -262,6 +262,8 @@ namespace NorvoRa
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(1610809372)]
         public virtual extern void Finalize();
+
+        public virtual extern event __xnErrors_OnErrorEventHandler OnError;
     }
 
     /// <summary>
