@@ -400,9 +400,8 @@ namespace WelraVan
         }
         public void Dispose()
         {
-            // Dispose invokes Object.Finalize through reflection and then suppresses finalization,
-            // so no advised sink is unadvised here; connections stay open until each handler is
-            // removed.
+            // Dispose invokes Object.Finalize through reflection, which runs this class's finalizer
+            // and unadvises every sink still advised, and then suppresses finalization.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
@@ -500,8 +499,7 @@ namespace WelraVan
         }
         public void Dispose()
         {
-            // Dispose does not unadvise the remaining timer sinks, which stay connected until
-            // their handlers are removed.
+            // Dispose runs the finalizer, which unadvises the remaining timer sinks.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
