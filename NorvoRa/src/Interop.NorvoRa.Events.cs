@@ -4,7 +4,7 @@ namespace NorvoRa
     /// Event interface of the component. ComEventInterface names the source interface and the
     /// provider that the runtime creates when a handler is first added on the component.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComEventInterface(typeof(__xnErrors), typeof(__xnErrors_EventProvider)), global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16), global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(__xnErrors), typeof(__xnErrors_EventProvider)), global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), global::System.Runtime.InteropServices.ComVisible(false)]
     public interface __xnErrors_Event
     {
         event __xnErrors_OnErrorEventHandler OnError;

@@ -169,7 +169,7 @@ namespace NorvoRa
     /// Dispatch-only event interface. Its Guid must match the bytes passed to FindConnectionPoint
     /// in Init.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4240), global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)2), global::System.Runtime.InteropServices.Guid("DD2C6859-646D-443F-9CD7-8BBCB8ACF94C")]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), global::System.Runtime.InteropServices.Guid("DD2C6859-646D-443F-9CD7-8BBCB8ACF94C")]
     public interface __xnErrors
     {
         /// <summary>
@@ -192,7 +192,7 @@ namespace NorvoRa
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public delegate void __xnErrors_OnErrorEventHandler([global::System.Runtime.InteropServices.In] int ErrNumber, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string ErrDescription, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string ErrSource, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string ErrHelpFile, [global::System.Runtime.InteropServices.In] int ErrHelpContext, [global::System.Runtime.InteropServices.In] int LastDllError);
 
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304), global::System.Runtime.InteropServices.Guid("47A4646F-1400-4199-B19C-99DEE2BAA98B")]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), global::System.Runtime.InteropServices.Guid("47A4646F-1400-4199-B19C-99DEE2BAA98B")]
     public interface _xnErrors
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(1610809360)]
@@ -243,7 +243,7 @@ namespace NorvoRa
     /// Coclass for the component; ComSourceInterfaces names __xnErrors as the event source that
     /// sinks connect to.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x2), global::System.Runtime.InteropServices.Guid("870F597B-A997-4652-98CF-B81266D0E99F"), global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0), global::System.Runtime.InteropServices.ComSourceInterfaces("NorvoRa.__xnErrors\0\0")]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate), global::System.Runtime.InteropServices.Guid("870F597B-A997-4652-98CF-B81266D0E99F"), global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None), global::System.Runtime.InteropServices.ComSourceInterfaces("NorvoRa.__xnErrors\0\0")]
     public class xnErrorsClass : _xnErrors, xnErrors, __xnErrors_Event
     {
         /// <summary>
@@ -270,7 +270,7 @@ namespace NorvoRa
     /// Dispatch IDs here repeat those of _xnErrors for shared members, so calls by DispId reach the
     /// same implementation.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("BC623D0E-C08D-41B2-9067-8463919AA62B"), global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x10)]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("BC623D0E-C08D-41B2-9067-8463919AA62B"), global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface xnErrors___v0
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(1610809360)]
