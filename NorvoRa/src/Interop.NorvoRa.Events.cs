@@ -37,9 +37,9 @@ namespace NorvoRa
             {
                 if (m_ConnectionPoint != null)
                 {
-                    foreach (__xnErrors_SinkHelper __xnErrors_SinkHelper in m_aEventSinkHelpers)
+                    foreach (__xnErrors_SinkHelper sink in m_aEventSinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(__xnErrors_SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     }
                     global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                 }

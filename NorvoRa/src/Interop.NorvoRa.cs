@@ -18,7 +18,6 @@ namespace NorvoRa
                 // Exactly one managed handler is invoked per sink; each subscription gets its own
                 // sink and cookie.
                 m_OnErrorDelegate(ErrNumber, ErrDescription, ErrSource, ErrHelpFile, ErrHelpContext, LastDllError);
-                return;
             }
         }
         /// <summary>
@@ -47,11 +46,11 @@ namespace NorvoRa
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // The bytes build the source interface ID that FindConnectionPoint looks up. They must
             // stay equal to the Guid on the __xnErrors interface, or no connection point matches.
-            global::System.Guid tmp = new global::System.Guid(new byte[] { 89, 104, 44, 221, 109, 100, 63, 68, 156, 215, 139, 188, 184, 172, 249, 76 });
+            global::System.Guid sinkGuid = new global::System.Guid(new byte[] { 89, 104, 44, 221, 109, 100, 63, 68, 156, 215, 139, 188, 184, 172, 249, 76 });
             // If the container has no connection point for that ID, this call throws and the add
             // that triggered Init adds no sink.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out connectionPoint);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref sinkGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // The list is created fresh on each Init, so it only ever holds sinks advised on the
             // current connection point.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -72,14 +71,14 @@ namespace NorvoRa
                 {
                     Init();
                 }
-                __xnErrors_SinkHelper __xnErrors_SinkHelper = new __xnErrors_SinkHelper();
+                __xnErrors_SinkHelper sink = new __xnErrors_SinkHelper();
                 // Advise comes before the delegate is stored. An event raised between the two
                 // finds a null delegate and is dropped by the null check in OnError. If Advise
                 // throws, nothing is added to the list.
-                m_ConnectionPoint.Advise(__xnErrors_SinkHelper, out int dwCookie);
-                __xnErrors_SinkHelper.m_dwCookie = dwCookie;
-                __xnErrors_SinkHelper.m_OnErrorDelegate = handler;
-                m_aEventSinkHelpers.Add(__xnErrors_SinkHelper);
+                m_ConnectionPoint.Advise(sink, out int dwCookie);
+                sink.m_dwCookie = dwCookie;
+                sink.m_OnErrorDelegate = handler;
+                m_aEventSinkHelpers.Add(sink);
             }
             finally
             {
@@ -97,23 +96,23 @@ namespace NorvoRa
                 if (m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
-                    int num = 0;
+                    int i = 0;
                     // With an empty list the loop body never runs, so the cast and index below
                     // only see valid positions.
                     if (0 < count)
                     {
                         while (true)
                         {
-                            __xnErrors_SinkHelper __xnErrors_SinkHelper = (__xnErrors_SinkHelper)m_aEventSinkHelpers[num];
+                            __xnErrors_SinkHelper sink = (__xnErrors_SinkHelper)m_aEventSinkHelpers[i];
                             // Delegate equality decides the match, so a different delegate
                             // instance over the same method and target still removes the sink.
-                            if (__xnErrors_SinkHelper.m_OnErrorDelegate != null && __xnErrors_SinkHelper.m_OnErrorDelegate.Equals(handler))
+                            if (sink.m_OnErrorDelegate != null && sink.m_OnErrorDelegate.Equals(handler))
                             {
                                 // The entry leaves the list before Unadvise runs. If Unadvise
                                 // throws, the sink is already gone from the list and the lock is
                                 // still released by the finally block.
-                                m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(__xnErrors_SinkHelper.m_dwCookie);
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 // With other sinks still advised, the connection point stays alive
                                 // and only this one entry goes. The loop stops at the first match,
                                 // so a handler added twice needs two removals.
@@ -129,8 +128,8 @@ namespace NorvoRa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            num++;
-                            if (num >= count)
+                            i++;
+                            if (i >= count)
                             {
                                 break;
                             }
