@@ -26,7 +26,7 @@ namespace WelraVan
         public WelraVan.__xnDialogs_TypeChangeEventHandler m_TypeChangeDelegate;
         public WelraVan.__xnDialogs_DialogCloseEventHandler m_DialogCloseDelegate;
         /// <summary>
-        /// This holds the connection cookie returned by Advise and is stays 0 until the provider
+        /// This holds the connection cookie returned by Advise and stays 0 until the provider
         /// has advised.
         /// </summary>
         public int m_dwCookie;
@@ -132,8 +132,7 @@ namespace WelraVan
                 Init();
             }
             WelraVan.__xnDialogs_SinkHelper sink = new WelraVan.__xnDialogs_SinkHelper();
-            int cookie = 0;
-            m_ConnectionPoint.Advise(sink, out cookie);
+            m_ConnectionPoint.Advise(sink, out int cookie);
             // The cookie has to be kept on the sink, because Unadvise needs the same value to
             // break this one connection.
             sink.m_dwCookie = cookie;
@@ -453,8 +452,7 @@ namespace WelraVan
                     // This follows the same per-handler sink and cookie scheme as the dialog
                     // provider, written inline.
                     WelraVan.__xnTimer_SinkHelper sink = new WelraVan.__xnTimer_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(sink, out cookie);
+                    m_ConnectionPoint.Advise(sink, out int cookie);
                     sink.m_dwCookie = cookie;
                     sink.m_OnTimerDelegate = value;
                     m_aEventSinkHelpers.Add(sink);
